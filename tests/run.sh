@@ -7,7 +7,7 @@ trap 'nginx -p "$PWD" -c nginx.conf -s stop; pkill -f "fastcgi-mono-server4.exe 
 export PGPASSWORD=web
 sql() { psql -q -h 127.0.0.1 -U web -d web -c "$1" || exit 1; }
 get() { curl -s --retry 30 --retry-delay 1 --retry-connrefused -w '%{http_code}' "$@"; }
-# The banners in their order, the content text and the status of a page that get read.
+# The banners in their order, the content text and the status of a page read with get.
 show() { echo "$1" | grep -o "src='[^']*'\|HomeContentText\">[^<]*\|^[0-9]*$" | tr '\n' ' '; }
 passed=0 failed=0
 check() {
